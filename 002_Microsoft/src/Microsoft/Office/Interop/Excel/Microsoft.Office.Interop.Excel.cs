@@ -54,6 +54,75 @@ namespace Microsoft.Office.Interop.Excel
     }
 
     /// <summary>
+    /// new Application() activates ApplicationClass, the installed spreadsheet application.
+    /// </summary>
+    [ComImport, Guid("000208D5-0000-0000-C000-000000000046"), TypeIdentifier, CoClass(typeof(ApplicationClass))]
+    public interface Application
+    {
+        Workbooks Workbooks
+        {
+            [DispId(0x23c)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        bool DisplayAlerts
+        {
+            [DispId(0x157), LCIDConversion(0)]
+            get;
+            [DispId(0x157), LCIDConversion(0)]
+            [param: In]
+            set;
+        }
+
+        bool Visible
+        {
+            [DispId(0x22e), LCIDConversion(0)]
+            get;
+            [DispId(0x22e), LCIDConversion(0)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x12e)]
+        void Quit();
+    }
+    [ComImport, Guid("00024500-0000-0000-C000-000000000046")]
+    public class ApplicationClass
+    {
+    }
+    [ComImport, Guid("000208DA-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Workbook
+    {
+        Sheets Sheets
+        {
+            [DispId(0x1e5)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+    [ComImport, Guid("000208D8-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Worksheet : _Worksheet
+    {
+    }
+    [ComImport, Guid("00020846-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Range
+    {
+    }
+
+    [TypeIdentifier("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.XlFileFormat")]
+    public enum XlFileFormat
+    {
+        xlUnicodeText = 42
+    }
+
+    [TypeIdentifier("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.XlSaveAsAccessMode")]
+    public enum XlSaveAsAccessMode
+    {
+        xlNoChange = 1
+    }
+
+    /// <summary>
     /// The values are fixed by the Excel type library and are passed to COM as raw integers, so
     /// they must not be renumbered.
     /// </summary>
