@@ -32,5 +32,13 @@ namespace tests
         {
             Assert.Equal(Refusal, new ExcelClass().ProcessExcelFile(MissingFile + ".xlsx", key).ToString());
         }
+
+        [Fact]
+        public void WorkbookRefusalHoldsNothingFromAnEarlierCallOnTheSameInstance()
+        {
+            ExcelClass excel = new ExcelClass();
+            excel.ProcessExcelFile(MissingFile + ".xlsx", "wrong");
+            Assert.Equal(Refusal, excel.ProcessExcelFile(MissingFile + ".xlsx", "wrong").ToString());
+        }
     }
 }

@@ -51,12 +51,11 @@ namespace corelibexcel2013
                     {
                         excelSheet = (Worksheet)fileWorkbook.Sheets[counter];
 
-                        // The file name is made unique only by the clock tick, so two sheets saved
-                        // within one tick would share a path and the second save would overwrite
-                        // the first.
-                        string filePath = Path.GetTempPath() + "ExceltoTxt_" + Convert.ToString(DateTime.Now.ToFileTime()) + ".txt";
+                        // The sheet number follows the clock tick, so two sheets saved within one
+                        // tick still get their own paths.
+                        string filePath = Path.GetTempPath() + "ExceltoTxt_" + Convert.ToString(DateTime.Now.ToFileTime()) + "_" + counter + ".txt";
                         excelSheet.SaveAs(filePath,
-                        XlFileFormat.xlUnicodeText, XlSaveAsAccessMode.xlNoChange, XlSaveConflictResolution.xlLocalSessionChanges,
+                        XlFileFormat.xlUnicodeText, Type.Missing, Type.Missing,
                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         fileList.Add(filePath);
 
@@ -64,9 +63,8 @@ namespace corelibexcel2013
                 }
                 else
                 {
-                    // The builder is a field and is reused across calls, so the refusal is
-                    // appended after any text a previous call left in it.
-                    if (sb == null) sb = new StringBuilder();
+                    // A new builder, so no text a previous call left in the field goes with the refusal.
+                    sb = new StringBuilder();
                     sb = sb.Append("You are not authorize to use our library.");
                 }
                }

@@ -116,12 +116,6 @@ namespace Microsoft.Office.Interop.Excel
         xlUnicodeText = 42
     }
 
-    [TypeIdentifier("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.XlSaveAsAccessMode")]
-    public enum XlSaveAsAccessMode
-    {
-        xlNoChange = 1
-    }
-
     /// <summary>
     /// The values are fixed by the Excel type library and are passed to COM as raw integers, so
     /// they must not be renumbered.
