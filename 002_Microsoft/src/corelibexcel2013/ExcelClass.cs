@@ -99,18 +99,18 @@ namespace corelibexcel2013
                 // Sheet texts are joined in sheet order with no separator between them.
                 foreach (string fpath in fileList)
                 {
-                    FileStream sr = new FileStream(fpath, FileMode.Open);
+                    FileStream stream = new FileStream(fpath, FileMode.Open);
                     try
                     {
                         //Create a new instance of StreamReader with the FileStream
-                        System.IO.StreamReader er = new System.IO.StreamReader(sr);
-                        sb = sb.Append(er.ReadToEnd());
-                        er.Close();
-                        er = null;
+                        System.IO.StreamReader reader = new System.IO.StreamReader(stream);
+                        sb = sb.Append(reader.ReadToEnd());
+                        reader.Close();
+                        reader = null;
                     }
                     finally
                     {
-                        if (sr != null) sr.Dispose();
+                        if (stream != null) stream.Dispose();
                     }
                     // Delete is skipped if reading throws, which leaves that file in the temp
                     // folder.
